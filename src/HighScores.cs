@@ -64,7 +64,7 @@ namespace GalneRo
         {
             g_FontStyle = FontStyle.Bold;
             g_Brush = new SolidBrush(Color.Blue);
-            g_FontArial = new Font(new FontFamily("Arial"), 12, g_FontStyle);
+            g_FontArial = new Font("Arial", 12, g_FontStyle);
             g_myPen = new Pen(Color.Red);
 
         }
@@ -76,6 +76,10 @@ namespace GalneRo
             g_myGraphics.Clear(Color.Black);
             fnInitBrushes();
             fnDrawUpperText();
+            g_myGraphics.Dispose();
+            g_Brush.Dispose();
+            g_FontArial.Dispose();
+            g_myPen.Dispose();
             base.OnPaint(e);
         }
 
@@ -132,6 +136,7 @@ namespace GalneRo
                 StreamReader myStreamReader = new StreamReader(g_strAppPath + @"\msf\scores.txt");
 
                 char[] splitter = ":".ToCharArray();
+                using (myStreamReader)
                 {
                     //  Read lines from the file until the end of
                     //  the file is reached.
