@@ -106,7 +106,7 @@ namespace GalneRo
                         g_Brush.Color = Color.Green;
 
                         // Empty slots draw as blank text when the file has fewer than ten lines.
-                        g_myGraphics.DrawString((g_strArrHighScoreNames[X] ?? "").ToString(), g_FontArial, g_Brush, 80, 80 + (20 * X));
+                        g_myGraphics.DrawString(g_strArrHighScoreNames[X] ?? "", g_FontArial, g_Brush, 80, 80 + (20 * X));
                     
                    
 
