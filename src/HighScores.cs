@@ -122,7 +122,6 @@ namespace GalneRo
         {
 
             int iCount = 0;
-            int  iCount2 = 0;
             string strRetVal = "";
             string[] strTmpArr; 
              
@@ -144,9 +143,8 @@ namespace GalneRo
                     {
                         strTmpArr = strRetVal.Split(splitter);
                         g_strArrHighScoreNames[iCount]=strTmpArr[0];
-                        g_strArrHighScoreValues[iCount2]=strTmpArr[1] ;
+                        g_strArrHighScoreValues[iCount]=strTmpArr[1] ;
                         iCount++;
-                        iCount2++;
 
                     }
 
