@@ -93,12 +93,12 @@ namespace GalneRo
 
                     // Rows are 20 pixels apart from y = 80, so rank 10 sits at y = 260, inside the
                     // 356-pixel client height.
-                    for (int X = 0; X < 10; X++)
+                    for (int iRow = 0; iRow < 10; iRow++)
                     {
 
 
                         g_Brush.Color = Color.Yellow;
-                        g_myGraphics.DrawString((X + 1).ToString(), g_FontArial, g_Brush, 40, 80 + (20 * X));
+                        g_myGraphics.DrawString((iRow + 1).ToString(), g_FontArial, g_Brush, 40, 80 + (20 * iRow));
 
 
 
@@ -106,13 +106,13 @@ namespace GalneRo
                         g_Brush.Color = Color.Green;
 
                         // Empty slots draw as blank text when the file has fewer than ten lines.
-                        g_myGraphics.DrawString(g_strArrHighScoreNames[X] ?? "", g_FontArial, g_Brush, 80, 80 + (20 * X));
+                        g_myGraphics.DrawString(g_strArrHighScoreNames[iRow] ?? "", g_FontArial, g_Brush, 80, 80 + (20 * iRow));
                     
                    
 
                         g_Brush.Color = Color.Blue;
 
-                        g_myGraphics.DrawString(g_strArrHighScoreValues[X], g_FontArial, g_Brush, 320, 80 + (20 *  X));
+                        g_myGraphics.DrawString(g_strArrHighScoreValues[iRow], g_FontArial, g_Brush, 320, 80 + (20 *  iRow));
                     }
 
 
